@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Windows.Navigation;
-using Telerik.Windows.Data;
 using Telerik.Windows.Controls;
  
 namespace SilverlightApplication1
