@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Linq.Expressions;
-using Telerik.Windows.Data;
-using Telerik.Windows.Controls;
  
 namespace SilverlightApplication1
 {
