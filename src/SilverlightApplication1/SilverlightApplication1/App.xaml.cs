@@ -23,7 +23,7 @@ namespace SilverlightApplication1
  
         private void Application_UnhandledException(object sender, ApplicationUnhandledExceptionEventArgs e) 
         {
-            if (!System.Diagnostics.Debugger.IsAttached)
+            if (!Debugger.IsAttached)
             {
             }
         }

@@ -23,7 +23,7 @@ namespace SilverlightApplication1
      
         private void ExHyperlink_Click(object sender, RoutedEventArgs e)
         {
-            Person p = (sender as  System.Windows.Controls.HyperlinkButton).DataContext as  Person;
+            Person p = (sender as HyperlinkButton).DataContext as Person;
             this.NavigationService.Navigate(new Uri("/Views/Details.xaml?name=" + p.Name, UriKind.Relative));
         }
  
